@@ -32,6 +32,7 @@ namespace MyMaxthon
              int tx = 3600000;
             t.Interval = tx;
             t.Elapsed += new System.Timers.ElapsedEventHandler(theout);//到达时间的时候执行事件；
+            t.SynchronizingObject = this;//在窗体的界面线程上执行事件；
             t.AutoReset = true;//设置是执行一次（false）还是一直执行(true)；
             t.Enabled = true;//是否执行System.Timers.Timer.Elapsed事件；
             // 设置内嵌浏览器支持
