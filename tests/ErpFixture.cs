@@ -77,10 +77,11 @@ namespace ERP.Tests
             Until(() => Ui(condition), what);
         }
 
-        public bool Received(string request)
+        // how many times the ERP stand-in was asked for the address
+        public int Received(string request)
         {
             lock (requests)
-                return requests.Exists(line => line.StartsWith("GET " + request + " "));
+                return requests.FindAll(line => line.StartsWith("GET " + request + " ")).Count;
         }
 
         private static void Until(Func<bool> condition, string what)

@@ -80,8 +80,10 @@ namespace ERP.Tests
             Form1 form = Open();
 
             Click(form, "采购汇总表按供应商ToolStripMenuItem");
-
             WaitForTab(form, "采购汇总表（...");
+
+            Click(form, "现金银行报表ToolStripMenuItem");
+            WaitForTab(form, "现金银行报表");
         }
 
         [Fact]
@@ -114,6 +116,10 @@ namespace ERP.Tests
 
             WaitForTab(form, "系统公告");
             Assert.Equal(windows, erp.Ui(() => Application.OpenForms.Count));
+            // Form1's handler took the address (it adds a browser for a hidden tab) and cancelled the
+            // browser's own opening of it
+            Assert.Equal(2, form.WebBrowserArr.Count);
+            Assert.Equal(1, erp.Received("http://erp.example/index.php/home/notice"));
         }
 
         [Fact]
@@ -139,11 +145,15 @@ namespace ERP.Tests
             Click(form, "toolStripButton8");
             Assert.Equal(HomeTitle, erp.Ui(() => Field<TabPage>(form, "tbpMain").Text));
 
-            erp.Ui(() => address.Text = "erp.example/index.php/module/setting-backup");
-            Raise(address, typeof(ToolStripControlHost), "OnKeyDown", new KeyEventArgs(Keys.Return));
-
-            Assert.Equal("http://erp.example/index.php/module/setting-backup", erp.Ui(() => address.Text));
+            erp.Ui(() => address.Text = "http://erp.example/index.php/module/setting-backup");
+            Click(form, "toolStripButton8");
             WaitForTab(form, "备份与恢复");
+            Assert.Equal("http://erp.example/index.php/module/setting-backup", erp.Ui(() => address.Text));
+
+            erp.Ui(() => address.Text = "erp.example/index.php/module/setting-unitList");
+            Raise(address, typeof(ToolStripControlHost), "OnKeyDown", new KeyEventArgs(Keys.Return));
+            Assert.Equal("http://erp.example/index.php/module/setting-unitList", erp.Ui(() => address.Text));
+            WaitForTab(form, "计量单位");
         }
 
         [Fact]
@@ -182,8 +192,8 @@ namespace ERP.Tests
             Click(form, "使用教程ToolStripMenuItem");
             Click(form, "软件合同ToolStripMenuItem");
 
-            erp.WaitFor(() => erp.Received("http://erp.example/syjc.rar"), "the tutorial request");
-            erp.WaitFor(() => erp.Received("http://erp.example/hetong.php"), "the contract request");
+            erp.WaitFor(() => erp.Received("http://erp.example/syjc.rar") > 0, "the tutorial request");
+            erp.WaitFor(() => erp.Received("http://erp.example/hetong.php") > 0, "the contract request");
         }
 
         [Fact]
