@@ -43,8 +43,7 @@ namespace ERP.Tests
             Thread thread = new Thread(() =>
             {
                 created = new Control();
-                created.CreateControl();
-                IntPtr handle = created.Handle;
+                IntPtr handle = created.Handle; // Invoke needs the handle
                 ready.Set();
                 Application.Run();
             });

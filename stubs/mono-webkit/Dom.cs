@@ -79,11 +79,6 @@ namespace Mono.WebKit
             get { return elements; }
         }
 
-        internal string BaseUrl
-        {
-            get { return url; }
-        }
-
         internal WebBrowser Browser
         {
             get { return browser; }
@@ -225,7 +220,7 @@ namespace Mono.WebKit
             string href;
             if (tagName != "A" || !attributes.TryGetValue("href", out href))
                 return;
-            string url = new Uri(new Uri(document.BaseUrl), href).ToString();
+            string url = new Uri(new Uri(document.Url), href).ToString();
             string target;
             if (attributes.TryGetValue("target", out target) && target == "_blank" && document.Browser.OpenNewWindow(url))
                 return;
