@@ -147,6 +147,9 @@ namespace MyMaxthon
         {
             TabControl tc = (TabControl)sender;
             int tif = tc.SelectedIndex;
+            // 主标签页保留：菜单都在它的浏览器里打开模块
+            if (tif <= 0)
+                return;
             WebBrowserArr[tif].Dispose();
             WebBrowserArr.RemoveAt(tif);
             tc.TabPages.RemoveAt(tif);
@@ -182,41 +185,41 @@ namespace MyMaxthon
         {
 
             ExtendedWebBrowser myWebBrowser = new ExtendedWebBrowser();
-            WebBrowserArr[tabControl1.TabCount - 1].ScriptErrorsSuppressed = true;
+            WebBrowserArr[tabMain.TabCount - 1].ScriptErrorsSuppressed = true;
             myWebBrowser.Name = "WebBroswer" + WebBrowserArr.Count.ToString();
-            WebBrowserArr[tabControl1.TabCount - 1].ScriptErrorsSuppressed = true;
+            WebBrowserArr[tabMain.TabCount - 1].ScriptErrorsSuppressed = true;
             
             myWebBrowser.Dock = DockStyle.Fill;
-            WebBrowserArr[tabControl1.TabCount - 1].ScriptErrorsSuppressed = true;
+            WebBrowserArr[tabMain.TabCount - 1].ScriptErrorsSuppressed = true;
             myWebBrowser.Margin = new Padding(0, 0, 0, 0);
-            WebBrowserArr[tabControl1.TabCount - 1].ScriptErrorsSuppressed = true;
+            WebBrowserArr[tabMain.TabCount - 1].ScriptErrorsSuppressed = true;
 
             // 注册文档标题变化事件
             myWebBrowser.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(webMain_DocumentCompleted);
-            WebBrowserArr[tabControl1.TabCount - 1].ScriptErrorsSuppressed = true;
+            WebBrowserArr[tabMain.TabCount - 1].ScriptErrorsSuppressed = true;
             // 注册新窗口事件
             myWebBrowser.BeforeNewWindow += new EventHandler(webMain_BeforeNewWindow);
-            WebBrowserArr[tabControl1.TabCount - 1].ScriptErrorsSuppressed = true;
+            WebBrowserArr[tabMain.TabCount - 1].ScriptErrorsSuppressed = true;
             WebBrowserArr.Add(myWebBrowser);
 
-            WebBrowserArr[tabControl1.TabCount - 1].ScriptErrorsSuppressed = true;
+            WebBrowserArr[tabMain.TabCount - 1].ScriptErrorsSuppressed = true;
             // 添加标签页
             TabPage myTab = new TabPage();
-            WebBrowserArr[tabControl1.TabCount - 1].ScriptErrorsSuppressed = true;
-            myTab.Name = "TablePage" + tabControl1.TabCount.ToString();
-            WebBrowserArr[tabControl1.TabCount - 1].ScriptErrorsSuppressed = true;
+            WebBrowserArr[tabMain.TabCount - 1].ScriptErrorsSuppressed = true;
+            myTab.Name = "TablePage" + tabMain.TabCount.ToString();
+            WebBrowserArr[tabMain.TabCount - 1].ScriptErrorsSuppressed = true;
             myTab.Text = "  空白页   ";
-            WebBrowserArr[tabControl1.TabCount - 1].ScriptErrorsSuppressed = true;
+            WebBrowserArr[tabMain.TabCount - 1].ScriptErrorsSuppressed = true;
             myTab.Padding = new Padding(0, 3, 0, 0);
-            WebBrowserArr[tabControl1.TabCount - 1].ScriptErrorsSuppressed = true;
+            WebBrowserArr[tabMain.TabCount - 1].ScriptErrorsSuppressed = true;
             myTab.Margin = new Padding(0, 3, 0, 0);
-            WebBrowserArr[tabControl1.TabCount - 1].ScriptErrorsSuppressed = true;
+            WebBrowserArr[tabMain.TabCount - 1].ScriptErrorsSuppressed = true;
             myTab.ImageIndex = 0;
-            WebBrowserArr[tabControl1.TabCount - 1].ScriptErrorsSuppressed = true;
+            WebBrowserArr[tabMain.TabCount - 1].ScriptErrorsSuppressed = true;
             myTab.Controls.Add(myWebBrowser);
-            WebBrowserArr[tabControl1.TabCount - 1].ScriptErrorsSuppressed = true;
-            tabControl1.Controls.Add(myTab);
-            WebBrowserArr[tabControl1.TabCount - 1].ScriptErrorsSuppressed = true;
+            WebBrowserArr[tabMain.TabCount - 1].ScriptErrorsSuppressed = true;
+            tabMain.Controls.Add(myTab);
+            WebBrowserArr[tabMain.TabCount - 1].ScriptErrorsSuppressed = true;
         }
 
         private void CreateNewTabPages()
@@ -306,7 +309,7 @@ namespace MyMaxthon
 
         private void NavToUrl(String strUrl)
         {
-            if (!(strUrl.StartsWith("http://")) && (strUrl.Trim().Substring(1, 1) != ":"))
+            if (!(strUrl.StartsWith("http://")) && !(strUrl.StartsWith("https://")) && (strUrl.Trim().IndexOf(":") != 1))
             {
                 strUrl = "http://" + strUrl;
                 cmbUrl.Text = strUrl;

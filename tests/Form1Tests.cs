@@ -99,12 +99,9 @@ namespace ERP.Tests
             WaitForTab(form, "购货查询");
         }
 
-        [Fact]
-        public void NewWindowLinkOpensInTheMainBrowser()
+        // clicks the home page's target="_blank" link
+        private void ClickNewWindowLink(Form1 form)
         {
-            Form1 form = Open();
-            int windows = erp.Ui(() => Application.OpenForms.Count);
-
             erp.Ui(() =>
             {
                 foreach (HtmlElement link in form.WebBrowserArr[0].Document.GetElementsByTagName("A"))
@@ -113,26 +110,45 @@ namespace ERP.Tests
                         link.InvokeMember("click");
                 }
             });
-
-            WaitForTab(form, "系统公告");
-            Assert.Equal(windows, erp.Ui(() => Application.OpenForms.Count));
-            // Form1's handler took the address (it adds a browser for a hidden tab) and cancelled the
-            // browser's own opening of it
-            Assert.Equal(2, form.WebBrowserArr.Count);
-            Assert.Equal(1, erp.Received("http://erp.example/index.php/home/notice"));
         }
 
         [Fact]
-        public void DoubleClickOnTabStripClosesTheSelectedTabAndItsBrowser()
+        public void NewWindowLinkOpensInANewTab()
         {
             Form1 form = Open();
             TabControl tabs = Field<TabControl>(form, "tabMain");
+            int windows = erp.Ui(() => Application.OpenForms.Count);
+            int notices = erp.Received("http://erp.example/index.php/home/notice");
+
+            ClickNewWindowLink(form);
+
+            erp.WaitFor(() => tabs.TabCount == 2 && tabs.TabPages[1].Text == "系统公告", "the new tab to show 系统公告");
+            Assert.Equal(windows, erp.Ui(() => Application.OpenForms.Count));
+            Assert.Equal(HomeTitle, erp.Ui(() => tabs.TabPages[0].Text));
+            Assert.Same(erp.Ui(() => tabs.TabPages[1]), erp.Ui(() => form.WebBrowserArr[1].Parent));
+            Assert.Equal(notices + 1, erp.Received("http://erp.example/index.php/home/notice"));
+        }
+
+        [Fact]
+        public void DoubleClickOnTabStripClosesTheSelectedTabAndItsBrowserButKeepsTheMainTab()
+        {
+            Form1 form = Open();
+            TabControl tabs = Field<TabControl>(form, "tabMain");
+            ExtendedWebBrowser webMain = Field<ExtendedWebBrowser>(form, "webMain");
 
             Raise(tabs, typeof(Control), "OnDoubleClick", EventArgs.Empty);
+            Assert.Equal(1, erp.Ui(() => tabs.TabCount));
+            Assert.False(webMain.IsDisposed);
 
-            Assert.Equal(0, erp.Ui(() => tabs.TabCount));
-            Assert.Empty(form.WebBrowserArr);
-            Assert.True(Field<ExtendedWebBrowser>(form, "webMain").IsDisposed);
+            ClickNewWindowLink(form);
+            erp.WaitFor(() => tabs.TabCount == 2, "the new tab");
+            ExtendedWebBrowser opened = form.WebBrowserArr[1];
+            erp.Ui(() => tabs.SelectedIndex = 1);
+            Raise(tabs, typeof(Control), "OnDoubleClick", EventArgs.Empty);
+
+            Assert.Equal(1, erp.Ui(() => tabs.TabCount));
+            Assert.Equal(new[] { webMain }, form.WebBrowserArr);
+            Assert.True(opened.IsDisposed);
         }
 
         [Fact]
@@ -154,6 +170,14 @@ namespace ERP.Tests
             Raise(address, typeof(ToolStripControlHost), "OnKeyDown", new KeyEventArgs(Keys.Return));
             Assert.Equal("http://erp.example/index.php/module/setting-unitList", erp.Ui(() => address.Text));
             WaitForTab(form, "计量单位");
+
+            erp.Ui(() => address.Text = "");
+            Raise(address, typeof(ToolStripControlHost), "OnKeyDown", new KeyEventArgs(Keys.Return));
+            Assert.Equal("http://", erp.Ui(() => address.Text));
+
+            erp.Ui(() => address.Text = "https://erp.example/index.php/module/setting-backup");
+            Raise(address, typeof(ToolStripControlHost), "OnKeyDown", new KeyEventArgs(Keys.Return));
+            Assert.Equal("https://erp.example/index.php/module/setting-backup", erp.Ui(() => address.Text));
         }
 
         [Fact]
