@@ -52,14 +52,14 @@ namespace MyMaxthon
                 return;
             var appName = System.IO.Path.GetFileName(Process.GetCurrentProcess().MainModule.FileName);
             var featureControlRegKey = @"HKEY_CURRENT_USER\Software\Microsoft\Internet Explorer\Main\FeatureControl\";
-            Microsoft.Win32.Registry.SetValue(featureControlRegKey + "FEATURE_BROWSER_EMULATION", appName, GeoEmulationModee((int)ieVersion),
+            Microsoft.Win32.Registry.SetValue(featureControlRegKey + "FEATURE_BROWSER_EMULATION", appName, GetBrowserEmulationMode(ieVersion),
             Microsoft.Win32.RegistryValueKind.DWord);
             // enable the features which are "On" for the full Internet Explorer browser
             Microsoft.Win32.Registry.SetValue(featureControlRegKey + "FEATURE_ENABLE_CLIPCHILDREN_OPTIMIZATION",
             appName, 1, Microsoft.Win32.RegistryValueKind.DWord);
         }
 
-        private static UInt32 GeoEmulationModee(int browserVersion)
+        private static UInt32 GetBrowserEmulationMode(int browserVersion)
         {
             UInt32 mode = 11000; // Internet Explorer 11. Webpages containing standards-based !DOCTYPE directives are displayed in IE11 Standards mode.
 
