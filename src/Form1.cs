@@ -131,7 +131,7 @@ namespace MyMaxthon
         {
             if (e.KeyCode == Keys.Return)
             {
-                NavToUrl(cmbUrl.Text.Trim().ToString());
+                NavToUrl(cmbUrl.Text.Trim());
             }
         }
 
@@ -139,7 +139,7 @@ namespace MyMaxthon
         {
             if (cmbUrl.Text.Trim().Length > 0)
             {
-                NavToUrl(cmbUrl.Text.ToString().Trim());
+                NavToUrl(cmbUrl.Text.Trim());
             }
         }
 
