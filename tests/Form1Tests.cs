@@ -29,7 +29,7 @@ namespace ERP.Tests
             Form1 form = erp.Ui(() => new Form1());
             opened.Add(form);
             erp.Ui(form.Show);
-            erp.WaitFor(() => Field<TabPage>(form, "tbpMain").Text == HomeTitle, "the home page");
+            WaitForTab(form, HomeTitle);
             return form;
         }
 
